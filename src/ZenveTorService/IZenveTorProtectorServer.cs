@@ -51,9 +51,9 @@ namespace ZenveTor.ZenveTorService {
         System.Threading.Tasks.Task NotifyVipChangedAsync(string factory_guid, bool Isvip);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IZenveTorProtectorServer/ReportCustomEvent", ReplyAction="http://tempuri.org/IZenveTorProtectorServer/ReportCustomEventResponse")]
-        void ReportCustomEvent(string factory_guid, string eventName, System.ValueTuple<string, object>[] eventParams);
+        void ReportCustomEvent(string factory_guid, string eventName, (string key, object value)[] eventParams);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IZenveTorProtectorServer/ReportCustomEvent", ReplyAction="http://tempuri.org/IZenveTorProtectorServer/ReportCustomEventResponse")]
-        System.Threading.Tasks.Task ReportCustomEventAsync(string factory_guid, string eventName, System.ValueTuple<string, object>[] eventParams);
+        System.Threading.Tasks.Task ReportCustomEventAsync(string factory_guid, string eventName, (string key, object value)[] eventParams);
     }
 }
